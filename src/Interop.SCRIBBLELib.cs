@@ -37,4 +37,31 @@ namespace SCRIBBLELib {
         CompressionRle = 3,
         CompressionNone = 4,
     }
+    
+    /// <summary>
+    /// Coclass interface of the control: it carries the Guid of _DImageViewer and adds no members,
+    /// and CoClass makes new ImageViewer() create an ImageViewerClass.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.GuidAttribute("C9460281-3EED-11D0-A647-00A0C91EF7B9")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(ImageViewerClass))]
+    public interface ImageViewer : _DImageViewer, _DImageViewerEvents_Event {
+    }
+    
+    /// <summary>
+    /// Dispatch interface of the control's events, named by ImageViewerClass' ComSourceInterfaces.
+    /// No event is declared in this library.
+    /// </summary>
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _DImageViewerEvents {
+    }
+    
+    /// <summary>
+    /// The .NET event side of _DImageViewerEvents, which ImageViewerClass implements.
+    /// </summary>
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface _DImageViewerEvents_Event {
+    }
 }

@@ -1,0 +1,270 @@
+// Members of the control stand-in that later work fills in.
+namespace SCRIBBLELib.StandIn {
+    
+    public partial class ViewerControl {
+        
+        public void Rotate90() {
+            throw new System.NotImplementedException();
+        }
+        
+        public void Rotate180() {
+            throw new System.NotImplementedException();
+        }
+        
+        public stdole.StdPicture Copy2PictureBox() {
+            throw new System.NotImplementedException();
+        }
+        
+        public int Copy2HBITMAP() {
+            throw new System.NotImplementedException();
+        }
+        
+        public bool Copy2Clipboard() {
+            throw new System.NotImplementedException();
+        }
+        
+        public void Rotate270() {
+            throw new System.NotImplementedException();
+        }
+        
+        public void Rotate(short iValue) {
+            throw new System.NotImplementedException();
+        }
+        
+        public bool PasteFromClipboard() {
+            throw new System.NotImplementedException();
+        }
+        
+        public void DrawText(short iXPos, short iYPos, string strText) {
+            throw new System.NotImplementedException();
+        }
+        
+        public void SetHashBrushValue(short iBrushStyle, uint clrForeColor, uint clrBackColor) {
+            throw new System.NotImplementedException();
+        }
+        
+        public void SetOutlineTextBackColor(uint clrBack) {
+            throw new System.NotImplementedException();
+        }
+        
+        public void SetOutlineTextBorderColor(uint clrBorder) {
+            throw new System.NotImplementedException();
+        }
+        
+        public void SetTextureBrushImage(string strImage) {
+            throw new System.NotImplementedException();
+        }
+        
+        public bool ReadBinary(object pField) {
+            throw new System.NotImplementedException();
+        }
+        
+        public bool WriteBinary(object pField) {
+            throw new System.NotImplementedException();
+        }
+        
+        public void ImportFromPictureBox(stdole.StdPicture pic) {
+            throw new System.NotImplementedException();
+        }
+        
+        public void AddBorder(short iBorderWidth, uint clrBorder) {
+            throw new System.NotImplementedException();
+        }
+        
+        public void AddGradientBorder(short iBorderWidth, uint clrColor1, uint clrColor2, short iGradientMode) {
+            throw new System.NotImplementedException();
+        }
+        
+        public void DrawImage(short iXPos, short iYPos, string strImageFile, uint clrTranColor, short iAlphaValue) {
+            throw new System.NotImplementedException();
+        }
+        
+        public short GetExifTagsCount() {
+            throw new System.NotImplementedException();
+        }
+        
+        public string GetExifTagsName(short index) {
+            throw new System.NotImplementedException();
+        }
+        
+        public string GetExifTagsValue(short index) {
+            throw new System.NotImplementedException();
+        }
+        
+        public void InvertColor() {
+            throw new System.NotImplementedException();
+        }
+        
+        public bool SetExifStringValue(string strTagName, string strValue) {
+            throw new System.NotImplementedException();
+        }
+        
+        public bool LoadFromStream(object pStream) {
+            throw new System.NotImplementedException();
+        }
+        
+        public bool LoadImageFromURL(string strURL, short iPageNo) {
+            throw new System.NotImplementedException();
+        }
+        
+        public bool TIFDeletePage(string strFileName, short iPageNo) {
+            throw new System.NotImplementedException();
+        }
+        
+        public bool TIFMerge(string strTIFFile1, string strTIFFile2, string strOutputTIFFile) {
+            throw new System.NotImplementedException();
+        }
+        
+        public bool TIFSplit(string strSourceTIFFile, short iStartFromPageNo, string strOutputTIFFile1, string strOutputTIFFile2) {
+            throw new System.NotImplementedException();
+        }
+        
+        public bool TIFAddPage(string strSourceTIFFile, short iInsertAtPageNo, string strAppendTIFFile) {
+            throw new System.NotImplementedException();
+        }
+        
+        public bool TIFSwap(string strSourceTIFFile, short iPage1, short iPage2) {
+            throw new System.NotImplementedException();
+        }
+        
+        public void ResetDefaultImage(bool bReDraw) {
+            throw new System.NotImplementedException();
+        }
+        
+        public bool BackupCurrentImage() {
+            throw new System.NotImplementedException();
+        }
+        
+        public int OCRGetRecognizedCharBottom(int iCharIndex) {
+            throw new System.NotImplementedException();
+        }
+        
+        public int OCRGetRecognizedCharCode(int iCharIndex) {
+            throw new System.NotImplementedException();
+        }
+        
+        public int OCRGetRecognizedCharConfidence(int iCharIndex) {
+            throw new System.NotImplementedException();
+        }
+        
+        public int OCRGetRecognizedCharCount() {
+            throw new System.NotImplementedException();
+        }
+        
+        public int OCRGetRecognizedCharLeft(int iCharIndex) {
+            throw new System.NotImplementedException();
+        }
+        
+        public int OCRGetRecognizedCharLine(int iCharIndex) {
+            throw new System.NotImplementedException();
+        }
+        
+        public int OCRGetRecognizedCharRight(int iCharIndex) {
+            throw new System.NotImplementedException();
+        }
+        
+        public int OCRGetRecognizedCharSpaces(int iCharIndex) {
+            throw new System.NotImplementedException();
+        }
+        
+        public int OCRGetRecognizedCharTop(int iCharIndex) {
+            throw new System.NotImplementedException();
+        }
+        
+        public string OCRGetRecognizedText() {
+            throw new System.NotImplementedException();
+        }
+        
+        public bool OCRIsRecognizing() {
+            throw new System.NotImplementedException();
+        }
+        
+        public bool OCRSaveRecognizedText(string strTextFile) {
+            throw new System.NotImplementedException();
+        }
+        
+        public void OCRSetRect(int iLeft, int iTop, int iWidth, int iHeight) {
+            throw new System.NotImplementedException();
+        }
+        
+        public short OCRStartScan(short iDictionaryType, string strDictionaryPath) {
+            throw new System.NotImplementedException();
+        }
+        
+        public void OCRStopScan() {
+            throw new System.NotImplementedException();
+        }
+        
+        public void ConvertTo16bppRGB555() {
+            throw new System.NotImplementedException();
+        }
+        
+        public void ConvertTo16bppRGB565() {
+            throw new System.NotImplementedException();
+        }
+        
+        public void ConvertTo1bpp() {
+            throw new System.NotImplementedException();
+        }
+        
+        public void ConvertTo24bpp() {
+            throw new System.NotImplementedException();
+        }
+        
+        public void ConvertTo32bpp() {
+            throw new System.NotImplementedException();
+        }
+        
+        public void ConvertTo32bppARGB() {
+            throw new System.NotImplementedException();
+        }
+        
+        public short TIFMergeMultiFiles(string strTIFFileList, string strOutputTIFFile) {
+            throw new System.NotImplementedException();
+        }
+        
+        public short OCR2SearchablePDF(string strPDFFile, short iDictionaryType, string strDictionaryPath) {
+            throw new System.NotImplementedException();
+        }
+        
+        public short OCR2SearchableMultipagePDF(string strPDFFile, short iDictionaryType, string strDictionaryPath) {
+            throw new System.NotImplementedException();
+        }
+        
+        public void ConvertTo4bpp() {
+            throw new System.NotImplementedException();
+        }
+        
+        public void ConvertTo8bpp() {
+            throw new System.NotImplementedException();
+        }
+        
+        public void ConvertTo8bppGrayScale() {
+            throw new System.NotImplementedException();
+        }
+        
+        public void ClearRotateMultiPageOnly() {
+            throw new System.NotImplementedException();
+        }
+        
+        public void RotateMultiPage(ROTATE_TYPE iRotateType) {
+            throw new System.NotImplementedException();
+        }
+        
+        public void RotateMultiPageOnly(short iPage, ROTATE_TYPE iRotateType) {
+            throw new System.NotImplementedException();
+        }
+        
+        public void RotateAt(double iAngle, short iBgRedColor, short iBgGreenColor, short iBgBlueColor) {
+            throw new System.NotImplementedException();
+        }
+        
+        public bool BlankPageIsBlank(double iConfidence) {
+            throw new System.NotImplementedException();
+        }
+        
+        public double BlankPageGetConfidence() {
+            throw new System.NotImplementedException();
+        }
+    }
+}
