@@ -3,14 +3,6 @@ namespace SCRIBBLELib.StandIn {
     
     public partial class ViewerControl {
         
-        public void Rotate90() {
-            throw new System.NotImplementedException();
-        }
-        
-        public void Rotate180() {
-            throw new System.NotImplementedException();
-        }
-        
         public stdole.StdPicture Copy2PictureBox() {
             throw new System.NotImplementedException();
         }
@@ -23,35 +15,7 @@ namespace SCRIBBLELib.StandIn {
             throw new System.NotImplementedException();
         }
         
-        public void Rotate270() {
-            throw new System.NotImplementedException();
-        }
-        
-        public void Rotate(short iValue) {
-            throw new System.NotImplementedException();
-        }
-        
         public bool PasteFromClipboard() {
-            throw new System.NotImplementedException();
-        }
-        
-        public void DrawText(short iXPos, short iYPos, string strText) {
-            throw new System.NotImplementedException();
-        }
-        
-        public void SetHashBrushValue(short iBrushStyle, uint clrForeColor, uint clrBackColor) {
-            throw new System.NotImplementedException();
-        }
-        
-        public void SetOutlineTextBackColor(uint clrBack) {
-            throw new System.NotImplementedException();
-        }
-        
-        public void SetOutlineTextBorderColor(uint clrBorder) {
-            throw new System.NotImplementedException();
-        }
-        
-        public void SetTextureBrushImage(string strImage) {
             throw new System.NotImplementedException();
         }
         
@@ -67,18 +31,6 @@ namespace SCRIBBLELib.StandIn {
             throw new System.NotImplementedException();
         }
         
-        public void AddBorder(short iBorderWidth, uint clrBorder) {
-            throw new System.NotImplementedException();
-        }
-        
-        public void AddGradientBorder(short iBorderWidth, uint clrColor1, uint clrColor2, short iGradientMode) {
-            throw new System.NotImplementedException();
-        }
-        
-        public void DrawImage(short iXPos, short iYPos, string strImageFile, uint clrTranColor, short iAlphaValue) {
-            throw new System.NotImplementedException();
-        }
-        
         public short GetExifTagsCount() {
             throw new System.NotImplementedException();
         }
@@ -88,10 +40,6 @@ namespace SCRIBBLELib.StandIn {
         }
         
         public string GetExifTagsValue(short index) {
-            throw new System.NotImplementedException();
-        }
-        
-        public void InvertColor() {
             throw new System.NotImplementedException();
         }
         
@@ -124,14 +72,6 @@ namespace SCRIBBLELib.StandIn {
         }
         
         public bool TIFSwap(string strSourceTIFFile, short iPage1, short iPage2) {
-            throw new System.NotImplementedException();
-        }
-        
-        public void ResetDefaultImage(bool bReDraw) {
-            throw new System.NotImplementedException();
-        }
-        
-        public bool BackupCurrentImage() {
             throw new System.NotImplementedException();
         }
         
@@ -195,30 +135,6 @@ namespace SCRIBBLELib.StandIn {
             throw new System.NotImplementedException();
         }
         
-        public void ConvertTo16bppRGB555() {
-            throw new System.NotImplementedException();
-        }
-        
-        public void ConvertTo16bppRGB565() {
-            throw new System.NotImplementedException();
-        }
-        
-        public void ConvertTo1bpp() {
-            throw new System.NotImplementedException();
-        }
-        
-        public void ConvertTo24bpp() {
-            throw new System.NotImplementedException();
-        }
-        
-        public void ConvertTo32bpp() {
-            throw new System.NotImplementedException();
-        }
-        
-        public void ConvertTo32bppARGB() {
-            throw new System.NotImplementedException();
-        }
-        
         public short TIFMergeMultiFiles(string strTIFFileList, string strOutputTIFFile) {
             throw new System.NotImplementedException();
         }
@@ -228,42 +144,6 @@ namespace SCRIBBLELib.StandIn {
         }
         
         public short OCR2SearchableMultipagePDF(string strPDFFile, short iDictionaryType, string strDictionaryPath) {
-            throw new System.NotImplementedException();
-        }
-        
-        public void ConvertTo4bpp() {
-            throw new System.NotImplementedException();
-        }
-        
-        public void ConvertTo8bpp() {
-            throw new System.NotImplementedException();
-        }
-        
-        public void ConvertTo8bppGrayScale() {
-            throw new System.NotImplementedException();
-        }
-        
-        public void ClearRotateMultiPageOnly() {
-            throw new System.NotImplementedException();
-        }
-        
-        public void RotateMultiPage(ROTATE_TYPE iRotateType) {
-            throw new System.NotImplementedException();
-        }
-        
-        public void RotateMultiPageOnly(short iPage, ROTATE_TYPE iRotateType) {
-            throw new System.NotImplementedException();
-        }
-        
-        public void RotateAt(double iAngle, short iBgRedColor, short iBgGreenColor, short iBgBlueColor) {
-            throw new System.NotImplementedException();
-        }
-        
-        public bool BlankPageIsBlank(double iConfidence) {
-            throw new System.NotImplementedException();
-        }
-        
-        public double BlankPageGetConfidence() {
             throw new System.NotImplementedException();
         }
     }

@@ -47,6 +47,12 @@ namespace SCRIBBLELib.Tests {
             return bitmap;
         }
         
+        /// <summary>The viewer's current image, saved as PNG and read back.</summary>
+        public Bitmap Current(ImageViewerClass viewer) {
+            string path = Path(Guid.NewGuid().ToString("N") + ".png");
+            return viewer.Save(path, "PNG") == 0 ? Open(path) : null;
+        }
+        
         /// <summary>Reads an image file without keeping it open.</summary>
         public static Bitmap Open(string path) {
             return new Bitmap(new MemoryStream(File.ReadAllBytes(path)));
