@@ -3,58 +3,6 @@ namespace SCRIBBLELib.StandIn {
     
     public partial class ViewerControl {
         
-        public stdole.StdPicture Copy2PictureBox() {
-            throw new System.NotImplementedException();
-        }
-        
-        public int Copy2HBITMAP() {
-            throw new System.NotImplementedException();
-        }
-        
-        public bool Copy2Clipboard() {
-            throw new System.NotImplementedException();
-        }
-        
-        public bool PasteFromClipboard() {
-            throw new System.NotImplementedException();
-        }
-        
-        public bool ReadBinary(object pField) {
-            throw new System.NotImplementedException();
-        }
-        
-        public bool WriteBinary(object pField) {
-            throw new System.NotImplementedException();
-        }
-        
-        public void ImportFromPictureBox(stdole.StdPicture pic) {
-            throw new System.NotImplementedException();
-        }
-        
-        public short GetExifTagsCount() {
-            throw new System.NotImplementedException();
-        }
-        
-        public string GetExifTagsName(short index) {
-            throw new System.NotImplementedException();
-        }
-        
-        public string GetExifTagsValue(short index) {
-            throw new System.NotImplementedException();
-        }
-        
-        public bool SetExifStringValue(string strTagName, string strValue) {
-            throw new System.NotImplementedException();
-        }
-        
-        public bool LoadFromStream(object pStream) {
-            throw new System.NotImplementedException();
-        }
-        
-        public bool LoadImageFromURL(string strURL, short iPageNo) {
-            throw new System.NotImplementedException();
-        }
-        
         public bool TIFDeletePage(string strFileName, short iPageNo) {
             throw new System.NotImplementedException();
         }
