@@ -3,26 +3,6 @@ namespace SCRIBBLELib.StandIn {
     
     public partial class ViewerControl {
         
-        public bool TIFDeletePage(string strFileName, short iPageNo) {
-            throw new System.NotImplementedException();
-        }
-        
-        public bool TIFMerge(string strTIFFile1, string strTIFFile2, string strOutputTIFFile) {
-            throw new System.NotImplementedException();
-        }
-        
-        public bool TIFSplit(string strSourceTIFFile, short iStartFromPageNo, string strOutputTIFFile1, string strOutputTIFFile2) {
-            throw new System.NotImplementedException();
-        }
-        
-        public bool TIFAddPage(string strSourceTIFFile, short iInsertAtPageNo, string strAppendTIFFile) {
-            throw new System.NotImplementedException();
-        }
-        
-        public bool TIFSwap(string strSourceTIFFile, short iPage1, short iPage2) {
-            throw new System.NotImplementedException();
-        }
-        
         public int OCRGetRecognizedCharBottom(int iCharIndex) {
             throw new System.NotImplementedException();
         }
@@ -80,10 +60,6 @@ namespace SCRIBBLELib.StandIn {
         }
         
         public void OCRStopScan() {
-            throw new System.NotImplementedException();
-        }
-        
-        public short TIFMergeMultiFiles(string strTIFFileList, string strOutputTIFFile) {
             throw new System.NotImplementedException();
         }
         
