@@ -57,7 +57,7 @@ namespace SCRIBBLELib.Tests {
         
         [Fact]
         public void RotatesThePagesOfAFileAsTheyLoad() {
-            string file = files.Pages("pages.tif", new[] { new Size(40, 20), new Size(30, 10) }, new[] { Color.Red, Color.Blue });
+            string file = files.Pages("pages.tif", TestFiles.Filled(40, 20, Color.Red), TestFiles.Filled(30, 10, Color.Blue));
             ImageViewerClass viewer = new ImageViewerClass();
             viewer.LoadMultiPage(file, 1);
             viewer.RotateMultiPage(ROTATE_TYPE.MRotate90FlipNone);

@@ -9,7 +9,7 @@ namespace SCRIBBLELib.Tests {
         private readonly TestFiles files = new TestFiles();
         
         private string TwoPages() {
-            return files.Pages("two.tif", new[] { new Size(40, 20), new Size(30, 10) }, new[] { Color.Red, Color.Blue });
+            return files.Pages("two.tif", TestFiles.Filled(40, 20, Color.Red), TestFiles.Filled(30, 10, Color.Blue));
         }
         
         [Fact]

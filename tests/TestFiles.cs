@@ -27,11 +27,11 @@ namespace SCRIBBLELib.Tests {
             return path;
         }
         
-        /// <summary>A TIFF file with one page per size, page n filled with colors[n].</summary>
-        public string Pages(string name, Size[] sizes, Color[] colors) {
+        /// <summary>A TIFF file of the pages given, in their order.</summary>
+        public string Pages(string name, params Bitmap[] pages) {
             string arguments = "";
-            for (int i = 0; i < sizes.Length; i++) {
-                arguments += "\"" + Solid(name + i + ".tif", sizes[i].Width, sizes[i].Height, colors[i]) + "\" ";
+            for (int i = 0; i < pages.Length; i++) {
+                arguments += "\"" + Write(name + i + ".tif", pages[i]) + "\" ";
             }
             Process tiffcp = Process.Start(new ProcessStartInfo("tiffcp", arguments + "\"" + Path(name) + "\"") { UseShellExecute = false, RedirectStandardError = true });
             tiffcp.StandardError.ReadToEnd();

@@ -13,7 +13,7 @@ namespace SCRIBBLELib.Tests {
         
         /// <summary>A TIFF file whose pages are as wide as given, each 8 pixels high.</summary>
         private string File(string name, params int[] widths) {
-            return files.Pages(name, widths.Select(width => new Size(width, 8)).ToArray(), widths.Select(width => Color.Gray).ToArray());
+            return files.Pages(name, widths.Select(width => TestFiles.Filled(width, 8, Color.Gray)).ToArray());
         }
         
         /// <summary>The widths of a file's pages, read through a viewer of their own.</summary>

@@ -55,7 +55,7 @@ namespace SCRIBBLELib.Tests {
         
         [Fact]
         public void LoadsFromFileAndHttpUrls() {
-            string file = files.Pages("two.tif", new[] { new Size(40, 20), new Size(30, 10) }, new[] { Color.Red, Color.Blue });
+            string file = files.Pages("two.tif", TestFiles.Filled(40, 20, Color.Red), TestFiles.Filled(30, 10, Color.Blue));
             ImageViewerClass viewer = new ImageViewerClass();
             Assert.True(viewer.LoadImageFromURL(new Uri(file).AbsoluteUri, 2));
             Assert.Equal(new Size(30, 10), files.Current(viewer).Size);
