@@ -103,7 +103,7 @@ namespace SCRIBBLELib.StandIn {
         }
         
         public void SetTextureBrushImage(string strImage) {
-            Bitmap texture = ReadPage(ReadFile(strImage), 1);
+            Bitmap texture = ReadPage(ReadFile(strImage), 1, out _);
             if (texture != null) {
                 textBrush = new TextureBrush(texture);
             }
@@ -119,7 +119,7 @@ namespace SCRIBBLELib.StandIn {
         
         /// <summary>Draws an image file at x, y, leaving out its pixels of the transparent colour, with opacity iAlphaValue of 255.</summary>
         public void DrawImage(short iXPos, short iYPos, string strImageFile, uint clrTranColor, short iAlphaValue) {
-            Bitmap overlay = ReadPage(ReadFile(strImageFile), 1);
+            Bitmap overlay = ReadPage(ReadFile(strImageFile), 1, out _);
             if (image == null || overlay == null) {
                 return;
             }

@@ -153,7 +153,7 @@ namespace SCRIBBLELib.StandIn {
             if (loadedData == null) {
                 return -1;
             }
-            return SearchablePdf(strPDFFile, iDictionaryType, strDictionaryPath, Enumerable.Range(1, totalPages).Select(page => Page(loadedData, page)));
+            return SearchablePdf(strPDFFile, iDictionaryType, strDictionaryPath, Enumerable.Range(1, totalPages).Select(page => Page(loadedData, page, out _)));
         }
         
         /// <summary>tesseract's arguments for a dictionary type (0 is English) and path; null for another type.</summary>
