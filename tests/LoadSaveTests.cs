@@ -71,6 +71,7 @@ namespace SCRIBBLELib.Tests {
         
         [Fact]
         public void SavingFailsForAnUnknownTypeOrWithoutAnImage() {
+            Assert.IsType<ImageViewerClass>(new ImageViewer());
             ImageViewerClass viewer = new ImageViewerClass();
             Assert.Equal(-1, viewer.Save(files.Path("none.png"), "png"));
             Assert.Equal(-1, viewer.SaveBySize(files.Path("none.png"), "png", 10, 10));
