@@ -11,10 +11,7 @@ namespace SCRIBBLELib.Tests {
         
         /// <summary>A white 40x20 image with a red 4x4 block in its bottom-left corner, loaded.</summary>
         private ImageViewerClass Marked() {
-            Bitmap bitmap = TestFiles.Filled(40, 20, Color.White);
-            using (Graphics graphics = Graphics.FromImage(bitmap)) {
-                graphics.FillRectangle(Brushes.Red, 0, 16, 4, 4);
-            }
+            Bitmap bitmap = TestFiles.Filled(40, 20, Color.White, new Rectangle(0, 16, 4, 4), Color.Red);
             ImageViewerClass viewer = new ImageViewerClass();
             Assert.Equal(0, viewer.LoadMultiPage(files.Write("marked.png", bitmap), 1));
             return viewer;
@@ -112,10 +109,7 @@ namespace SCRIBBLELib.Tests {
         
         [Fact]
         public void DrawsAnImageLeavingOutItsTransparentColour() {
-            Bitmap overlay = TestFiles.Filled(20, 20, Color.Red);
-            using (Graphics graphics = Graphics.FromImage(overlay)) {
-                graphics.FillRectangle(Brushes.Lime, 0, 0, 10, 10);
-            }
+            Bitmap overlay = TestFiles.Filled(20, 20, Color.Red, new Rectangle(0, 0, 10, 10), Color.Lime);
             ImageViewerClass viewer = new ImageViewerClass();
             viewer.LoadMultiPage(files.Solid("page.png", 40, 40, Color.White), 1);
             viewer.DrawImage(5, 5, files.Write("overlay.png", overlay), TestFiles.Ole(Color.Lime), 128);
@@ -170,10 +164,7 @@ namespace SCRIBBLELib.Tests {
         
         [Fact]
         public void DetectsABlankPageByItsShareOfWhite() {
-            Bitmap striped = TestFiles.Filled(100, 100, Color.White);
-            using (Graphics graphics = Graphics.FromImage(striped)) {
-                graphics.FillRectangle(Brushes.Black, 0, 0, 10, 100);
-            }
+            Bitmap striped = TestFiles.Filled(100, 100, Color.White, new Rectangle(0, 0, 10, 100), Color.Black);
             ImageViewerClass viewer = new ImageViewerClass();
             Assert.Equal(0, viewer.BlankPageGetConfidence());
             viewer.LoadMultiPage(files.Write("striped.png", striped), 1);

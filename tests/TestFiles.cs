@@ -40,9 +40,16 @@ namespace SCRIBBLELib.Tests {
         }
         
         public static Bitmap Filled(int width, int height, Color color) {
+            return Filled(width, height, color, Rectangle.Empty, color);
+        }
+        
+        /// <summary>An image of one colour with a block of another.</summary>
+        public static Bitmap Filled(int width, int height, Color color, Rectangle block, Color blockColor) {
             Bitmap bitmap = new Bitmap(width, height);
-            using (Graphics graphics = Graphics.FromImage(bitmap)) {
+            using (Graphics graphics = Graphics.FromImage(bitmap))
+            using (Brush brush = new SolidBrush(blockColor)) {
                 graphics.Clear(color);
+                graphics.FillRectangle(brush, block);
             }
             return bitmap;
         }
