@@ -220,7 +220,7 @@ namespace SCRIBBLELib.StandIn {
         
         private void Turn(RotateFlipType rotation) {
             if (image != null) {
-                image.RotateFlip(rotation);
+                Turn(image, rotation);
             }
         }
         

@@ -76,16 +76,19 @@ namespace SCRIBBLELib.Tests {
         
         [Fact]
         public void FlipYRotationsFlipVertically() {
-            ImageViewerClass viewer = Marked();
-            viewer.RotateMultiPage(ROTATE_TYPE.MRotateNoneFlipY);
+            Bitmap marked = TestFiles.Filled(40, 20, Color.White, new Rectangle(0, 16, 4, 4), Color.Red);
+            string file = files.Pages("marked.tif", TestFiles.Filled(10, 10, Color.Blue), marked);
+            ImageViewerClass viewer = new ImageViewerClass();
+            viewer.LoadMultiPage(file, 2);
+            viewer.RotateMultiPageOnly(2, ROTATE_TYPE.MRotateNoneFlipY);
             Bitmap flipped = files.Current(viewer);
             Assert.Equal(Color.Red.ToArgb(), flipped.GetPixel(1, 1).ToArgb());
             Assert.Equal(Color.White.ToArgb(), flipped.GetPixel(1, 18).ToArgb());
-            viewer.RotateMultiPage(ROTATE_TYPE.MRotate90FlipY);
-            viewer.LoadMultiPage(files.Path("marked.png"), 1);
+            viewer.RotateMultiPageOnly(2, ROTATE_TYPE.MRotate180FlipY);
+            viewer.LoadMultiPage(file, 2);
             flipped = files.Current(viewer);
-            Assert.Equal(new Size(20, 40), flipped.Size);
-            Assert.Equal(Color.Red.ToArgb(), flipped.GetPixel(1, 38).ToArgb());
+            Assert.Equal(Color.Red.ToArgb(), flipped.GetPixel(38, 18).ToArgb());
+            Assert.Equal(Color.White.ToArgb(), flipped.GetPixel(1, 18).ToArgb());
         }
         
         [Fact]
