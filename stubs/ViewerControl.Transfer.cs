@@ -108,12 +108,18 @@ namespace SCRIBBLELib.StandIn {
             return image == null ? 0 : GdiHandles.Add(new Bitmap(image));
         }
         
+        /// <summary>The image as a bitmap and as "PNG" bytes, the named format Mono's clipboard gives back whole.</summary>
         public bool Copy2Clipboard() {
             if (image == null || !HasDisplay()) {
                 return false;
             }
             try {
-                Clipboard.SetImage(image);
+                MemoryStream png = new MemoryStream();
+                image.Save(png, ImageFormat.Png);
+                DataObject data = new DataObject();
+                data.SetImage(image);
+                data.SetData("PNG", png.ToArray());
+                Clipboard.SetDataObject(data, true);
                 return true;
             }
             catch (Exception) {
@@ -127,6 +133,10 @@ namespace SCRIBBLELib.StandIn {
             }
             try {
                 Image pasted = Clipboard.GetImage();
+                byte[] png = Clipboard.GetData("PNG") as byte[];
+                if (pasted == null && png != null) {
+                    pasted = Image.FromStream(new MemoryStream(png));
+                }
                 if (pasted == null) {
                     return false;
                 }

@@ -105,6 +105,12 @@ namespace SCRIBBLELib.Tests {
             Assert.Equal(Color.Red.ToArgb(), imported.GetPixel(4, 4).ToArgb());
             Assert.NotEqual(0, viewer.Copy2HBITMAP());
             Assert.Equal(0, new ImageViewerClass().Copy2HBITMAP());
+            Assert.True(viewer.Copy2Clipboard());
+            ImageViewerClass pasted = new ImageViewerClass();
+            Assert.True(pasted.PasteFromClipboard());
+            imported = files.Current(pasted);
+            Assert.Equal(new Size(48, 24), imported.Size);
+            Assert.Equal(Color.Blue.ToArgb(), imported.GetPixel(3, 4).ToArgb());
             Environment.SetEnvironmentVariable("DISPLAY", null);
             Assert.False(viewer.Copy2Clipboard());
             Assert.False(viewer.PasteFromClipboard());
