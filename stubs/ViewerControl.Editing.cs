@@ -59,15 +59,19 @@ namespace SCRIBBLELib.StandIn {
         }
         
         public void RotateMultiPage(ROTATE_TYPE iRotateType) {
+            ROTATE_TYPE? before = RotationOf(currentPage);
             allPagesRotation = iRotateType;
             if (!pageRotations.ContainsKey(currentPage)) {
+                TurnBack(before);
                 Turn(ToRotateFlip(iRotateType));
             }
         }
         
         public void RotateMultiPageOnly(short iPage, ROTATE_TYPE iRotateType) {
+            ROTATE_TYPE? before = RotationOf(iPage);
             pageRotations[iPage] = iRotateType;
             if (iPage == currentPage) {
+                TurnBack(before);
                 Turn(ToRotateFlip(iRotateType));
             }
         }
@@ -221,6 +225,14 @@ namespace SCRIBBLELib.StandIn {
         private void Turn(RotateFlipType rotation) {
             if (image != null) {
                 Turn(image, rotation);
+            }
+        }
+        
+        /// <summary>Undoes a rotation the current page was turned by: a quarter turn by the other, any other type by itself.</summary>
+        private void TurnBack(ROTATE_TYPE? rotation) {
+            if (rotation.HasValue) {
+                RotateFlipType turn = ToRotateFlip(rotation.Value);
+                Turn(turn == RotateFlipType.Rotate90FlipNone ? RotateFlipType.Rotate270FlipNone : turn == RotateFlipType.Rotate270FlipNone ? RotateFlipType.Rotate90FlipNone : turn);
             }
         }
         

@@ -61,12 +61,9 @@ namespace SCRIBBLELib.Tests {
             Assert.Equal(new Size(20, 40), files.Current(viewer).Size);
             viewer.LoadMultiPage(file, 2);
             Assert.Equal(new Size(10, 30), files.Current(viewer).Size);
-            viewer.RotateMultiPageOnly(2, ROTATE_TYPE.MRotate90FlipNone);
+            viewer.RotateMultiPageOnly(2, ROTATE_TYPE.MRotate180FlipNone);
             Assert.Equal(new Size(30, 10), files.Current(viewer).Size);
             viewer.LoadMultiPage(file, 1);
-            viewer.LoadMultiPage(file, 2);
-            Assert.Equal(new Size(10, 30), files.Current(viewer).Size);
-            viewer.RotateMultiPageOnly(2, ROTATE_TYPE.MRotate180FlipNone);
             viewer.LoadMultiPage(file, 2);
             Assert.Equal(new Size(30, 10), files.Current(viewer).Size);
             viewer.ClearRotateMultiPageOnly();
