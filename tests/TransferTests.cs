@@ -198,6 +198,13 @@ namespace SCRIBBLELib.Tests {
             viewer.ZoomOut();
             viewer.Redraw();
             Assert.Equal(20, viewer.GetVertScrollBarPos());
+            viewer.LoadMultiPage(files.Solid("wide.png", 3000, 10, Color.Red), 1);
+            for (int i = 0; i < 4; i++) {
+                viewer.ZoomIn();
+            }
+            viewer.HScroll(7);
+            viewer.HScroll(0);
+            Assert.Equal(32766, viewer.GetHorzScrollBarPos());
         }
         
         [Fact]
