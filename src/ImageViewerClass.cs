@@ -11,7 +11,7 @@ namespace SCRIBBLELib {
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.GuidAttribute("E589DA78-AD4C-4FC5-B6B9-9E47B110679E")]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("SCRIBBLELib._DImageViewerEvents\0\0")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(34)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class ImageViewerClass : _DImageViewer, ImageViewer, _DImageViewerEvents_Event {
         

@@ -60,7 +60,7 @@ namespace SCRIBBLELib {
     /// <summary>
     /// The .NET event side of _DImageViewerEvents, which ImageViewerClass implements.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public interface _DImageViewerEvents_Event {
     }
